@@ -611,6 +611,7 @@ public void StartDialogue()
         else
         {
             DialogueDisplay.text = "";
+            StartedDialog = false;
 
             Time.timeScale = 1f;
 

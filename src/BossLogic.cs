@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class BossLogic : MonoBehaviour
+{
+    public string BossName;
+    public int FightStage;
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class EnemyBehavior : MonoBehaviour
+{
+    public bool HasMeleeAtk;
+    public bool IsBoss;
+}
