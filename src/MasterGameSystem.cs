@@ -856,9 +856,9 @@ public void StartDialogue()
     public void StartNewGame()
     {
         ResetGame();
-        HasPlayedBefore = true;
         MusicSystem.PlayTrack(15);
         GoToGame();
+        HasPlayedBefore = true;
 
     }
 
