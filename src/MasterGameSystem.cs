@@ -636,6 +636,7 @@ public void StartDialogue()
             Crelinques += 10;
         }
         Crelinques -= Debt;
+        Debt = 0;
         HasEaten = false;
         Player.GetComponent<Player_Logic>().TempDmgMod = 0;
         foreach (GameObject G in AllGameObjects)
