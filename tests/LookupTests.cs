@@ -20,3 +20,15 @@ public class DialogueLookupTests
         Assert.Same(einharde, dialogue.GetDialogue());
     }
 }
+
+public class DialogueFallbackTests : GameTest
+{
+    [Fact]
+    public void AnIdWithNoLinesAtAllShowsThePlaceholder()
+    {
+        Host.Start(GameScene.Build, PrefsFile);
+        Object.FindObjectOfType<MasterDialogueList>().SetID(9999);
+        Host.Frame(Commands.FrameLength);
+        Assert.Equal(new[] { "This keeps the game from crying" }, Game.Sentences);
+    }
+}

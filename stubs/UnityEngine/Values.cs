@@ -30,11 +30,6 @@ namespace UnityEngine
         {
             return MathF.Sqrt((a.x - b.x) * (a.x - b.x) + (a.y - b.y) * (a.y - b.y) + (a.z - b.z) * (a.z - b.z));
         }
-
-        public override string ToString()
-        {
-            return $"({x:0.00}, {y:0.00}, {z:0.00})";
-        }
     }
 
     public struct Color
