@@ -27,6 +27,16 @@ public class DialogueTests : GameTest
     }
 
     [Fact]
+    public void TheBriefingEndsCleanlyBesideSomeoneToTalkTo()
+    {
+        Game.Player.transform.position = Game.Gil.transform.position;
+        Do("click StartNewGame");
+        ReadToEnd();
+        Assert.True(Game.IntroPlayed);
+        Assert.InRange(Lines.ID, 1, 3);
+    }
+
+    [Fact]
     public void TalkingTypesEachPageWithTimeStoppedAndFire2TurnsThem()
     {
         NewGame();
