@@ -31,7 +31,7 @@ public static class GameScene
         boss.SetActive(false);
 
         GameObject mainMenuCamTarget = Place("MainMenuCamTarget", 0f, 30f);
-        GameObject camera = Place("Main Camera", 0f, 0f);
+        GameObject camera = new GameObject("Main Camera");
         camera.transform.position = new Vector3(0f, 0f, -10f);
         camera.AddComponent<Camera>();
         camera.AddComponent<CameraLogic>().target = mainMenuCamTarget.transform;
