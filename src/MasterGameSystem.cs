@@ -831,9 +831,9 @@ public void StartDialogue()
 
 
 
-        SFXSlider.value = PlayerPrefs.GetFloat("SFXVol");
-        MusicSlider.value = PlayerPrefs.GetFloat("MusicVol");
-        AmbientSlider.value = PlayerPrefs.GetFloat("AmbientVol");
+        SFXSlider.value = SFXVol = PlayerPrefs.GetFloat("SFXVol", 1f);
+        MusicSlider.value = MusicVol = PlayerPrefs.GetFloat("MusicVol", 1f);
+        AmbientSlider.value = AmbientVol = PlayerPrefs.GetFloat("AmbientVol", 1f);
         AudioMute = PlayerPrefs.GetInt("AudioMute") == 1 ? true : false;
 
         PermaDeath = PlayerPrefs.GetInt("PermaDeath") == 1 ? true : false;

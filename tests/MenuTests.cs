@@ -64,7 +64,7 @@ public class MenuTests : GameTest
         Assert.True(Game.ConfirmationToQuitMenuM.gameObject.activeSelf);
         Do("click ActuallyQuitGame");
         Assert.True(Host.QuitRequested);
-        Assert.Equal(0.3f, PlayerPrefs.GetFloat("SFXVol"));
+        Assert.Equal(0.3f, PlayerPrefs.GetFloat("SFXVol", 1f));
     }
 
     [Fact]

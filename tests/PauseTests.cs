@@ -48,6 +48,7 @@ public class PauseTests : GameTest
     public void VolumesGoToTheirSpeakersAndMuteSilencesAllThree()
     {
         NewGame();
+        Assert.Equal(new[] { 1f, 1f, 1f }, new[] { Volume("SFX"), Volume("Music"), Volume("Ambience") });
         Do("key Escape", "click LookAtSettings", "set SFXSlider 0.2", "set MusicSlider 0.4", "set AmbientSlider 0.6");
         Assert.Equal(new[] { 0.2f, 0.4f, 0.6f }, new[] { Volume("SFX"), Volume("Music"), Volume("Ambience") });
 
@@ -55,6 +56,13 @@ public class PauseTests : GameTest
         Assert.Equal(new[] { 0f, 0f, 0f }, new[] { Volume("SFX"), Volume("Music"), Volume("Ambience") });
 
         Do("set AudioMuteToggle false");
+        Assert.Equal(new[] { 0.2f, 0.4f, 0.6f }, new[] { Volume("SFX"), Volume("Music"), Volume("Ambience") });
+
+        Do("click ActuallyQuitGame");
+        Commands.Start(PrefsFile);
+        Do("click GoToGame");
+        Assert.Equal(new[] { 0.2f, 0.4f, 0.6f }, new[] { Volume("SFX"), Volume("Music"), Volume("Ambience") });
+        Do("key Escape", "click LookAtSettings");
         Assert.Equal(new[] { 0.2f, 0.4f, 0.6f }, new[] { Volume("SFX"), Volume("Music"), Volume("Ambience") });
     }
 

@@ -52,9 +52,9 @@ namespace UnityEngine
             return Values.GetValueOrDefault(key) is int value ? value : 0;
         }
 
-        public static float GetFloat(string key)
+        public static float GetFloat(string key, float defaultValue)
         {
-            return Values.GetValueOrDefault(key) is float value ? value : 0f;
+            return Values.GetValueOrDefault(key) is float value ? value : defaultValue;
         }
 
         public static string GetString(string key)
