@@ -79,10 +79,11 @@ namespace UnityEngine
             return behaviour.enabled && behaviour.gameObject.activeSelf;
         }
 
-        static void Call(MonoBehaviour behaviour, string methodName)
+        // Runs a script's method of that name, if it has one, and gives back what it returns.
+        internal static object Call(MonoBehaviour behaviour, string methodName)
         {
             MethodInfo method = behaviour.GetType().GetMethod(methodName, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
-            method?.Invoke(behaviour, BindingFlags.DoNotWrapExceptions, null, null, null);
+            return method?.Invoke(behaviour, BindingFlags.DoNotWrapExceptions, null, null, null);
         }
 
         internal static void StartCoroutine(MonoBehaviour owner, string name, IEnumerator routine)

@@ -114,8 +114,7 @@ namespace UnityEngine
         // Runs the named method of this script to its first yield now; the host's frames step it on.
         public void StartCoroutine(string methodName)
         {
-            MethodInfo method = GetType().GetMethod(methodName, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
-            Host.StartCoroutine(this, methodName, (IEnumerator)method.Invoke(this, null));
+            Host.StartCoroutine(this, methodName, (IEnumerator)Host.Call(this, methodName));
         }
 
         public void StopCoroutine(string methodName)
