@@ -1,9 +1,11 @@
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
 public class PauseTests : GameTest
 {
-    static float Volume(string name) => Find<AudioSource>(name).volume;
+    // The volumes the three speakers play at
+    static float[] Volumes() => new[] { "SFX", "Music", "Ambience" }.Select(name => Find<AudioSource>(name).volume).ToArray();
 
     [Fact]
     public void EscapePausesWithRulesSettingsAndQuitConfirmation()
@@ -48,22 +50,22 @@ public class PauseTests : GameTest
     public void VolumesGoToTheirSpeakersAndMuteSilencesAllThree()
     {
         NewGame();
-        Assert.Equal(new[] { 1f, 1f, 1f }, new[] { Volume("SFX"), Volume("Music"), Volume("Ambience") });
+        Assert.Equal(new[] { 1f, 1f, 1f }, Volumes());
         Do("key Escape", "click LookAtSettings", "set SFXSlider 0.2", "set MusicSlider 0.4", "set AmbientSlider 0.6");
-        Assert.Equal(new[] { 0.2f, 0.4f, 0.6f }, new[] { Volume("SFX"), Volume("Music"), Volume("Ambience") });
+        Assert.Equal(new[] { 0.2f, 0.4f, 0.6f }, Volumes());
 
         Do("set AudioMuteToggle true");
-        Assert.Equal(new[] { 0f, 0f, 0f }, new[] { Volume("SFX"), Volume("Music"), Volume("Ambience") });
+        Assert.Equal(new[] { 0f, 0f, 0f }, Volumes());
 
         Do("set AudioMuteToggle false");
-        Assert.Equal(new[] { 0.2f, 0.4f, 0.6f }, new[] { Volume("SFX"), Volume("Music"), Volume("Ambience") });
+        Assert.Equal(new[] { 0.2f, 0.4f, 0.6f }, Volumes());
 
         Do("click ActuallyQuitGame");
         Commands.Start(PrefsFile);
         Do("click GoToGame");
-        Assert.Equal(new[] { 0.2f, 0.4f, 0.6f }, new[] { Volume("SFX"), Volume("Music"), Volume("Ambience") });
+        Assert.Equal(new[] { 0.2f, 0.4f, 0.6f }, Volumes());
         Do("key Escape", "click LookAtSettings");
-        Assert.Equal(new[] { 0.2f, 0.4f, 0.6f }, new[] { Volume("SFX"), Volume("Music"), Volume("Ambience") });
+        Assert.Equal(new[] { 0.2f, 0.4f, 0.6f }, Volumes());
     }
 
     [Fact]
