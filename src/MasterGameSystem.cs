@@ -699,7 +699,7 @@ public void StartDialogue()
         {
             foreach (GameObject G in AllGameObjects)
             {
-                if (G.name == CurrentTargetName)
+                if (G != null && G.name == CurrentTargetName)
                 {
                     CurrentTarget = G;
                     break;

@@ -25,6 +25,15 @@ public class TargetTests : GameTest
     }
 
     [Fact]
+    public void TheTargetIsFoundPastAnObjectGoneFromTheScene()
+    {
+        NewGame();
+        Game.AllGameObjects[0] = null;
+        Do("set CurrentTargetName Silvestre");
+        Assert.Same(Find<DialogueTrigger>("Silvestre").gameObject, Game.CurrentTarget);
+    }
+
+    [Fact]
     public void TheFinalSequenceReleasesTheTargetAndShowsTheEndingUntilTheGameIsFinished()
     {
         NewGame();
