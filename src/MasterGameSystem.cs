@@ -465,8 +465,17 @@ if ((FinalSequenceStarted == true && GameFinished == false) || (Input.GetKey(Key
         {
             if (Scp.enabled == true)
             {
-            if (Scp.dist < CurrentClosestDT.dist)
+            if (Scp.dist < CurrentClosestDT.dist || CurrentClosestDT.enabled == false)
             {
+                if (CurrentClosestDT.CanTalkDisplay != null)
+                {
+                    CurrentClosestDT.CanTalkDisplay.enabled = false;
+                }
+
+                if(CurrentClosestDT.CanTalkDisplayUI != null)
+                {
+                    CurrentClosestDT.CanTalkDisplayUI.enabled = false;
+                }
                 CurrentClosestDT = Scp;
 
             }

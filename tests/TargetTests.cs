@@ -34,6 +34,22 @@ public class TargetTests : GameTest
     }
 
     [Fact]
+    public void ANobleMadeTheTargetStopsOfferingTalkAndTheNextPersonTakesOver()
+    {
+        NewGame();
+        Do("axis Horizontal -1 1.1");
+        Assert.True(Find<DialogueTrigger>("Silvestre").CanTalkDisplay.enabled);
+
+        Do("set CurrentTargetName Silvestre", "wait 0.02");
+        Assert.False(Find<DialogueTrigger>("Silvestre").CanTalkDisplay.enabled);
+        Assert.False(Find<Player_Logic>("Player").CanTriggerDialogue);
+
+        Do("axis Horizontal 1 1.6");
+        Assert.True(Find<DialogueTrigger>("Gil").CanTalkDisplay.enabled);
+        Assert.True(Find<Player_Logic>("Player").CanTriggerDialogue);
+    }
+
+    [Fact]
     public void TheFinalSequenceReleasesTheTargetAndShowsTheEndingUntilTheGameIsFinished()
     {
         NewGame();
